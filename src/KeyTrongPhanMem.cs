@@ -16,7 +16,7 @@ namespace WelteRex.PasswordKey
         public static string MaHoaVaGiaiMaLicense_key = "LICENSE_ENCRYPTION_KEY_PLACEHOLDER";
         //Key để tạo mã hóa, giải mã
         public static string MaHoaVaGiaiMa_key = "ENCRYPTION_KEY_PLACEHOLDER";
-        //KseyAdmin
+        //Key Admin
         public static string AdminUser_key = ((char)97).ToString() + ((char)100).ToString() + ((char)109).ToString() + ((char)105).ToString() + ((char)110).ToString();
         public static string AdminPass_key = "ADMIN_PASSWORD_PLACEHOLDER";
         //Chuổi bí mật thêm vào chuổi mã hóa cơ bản
